@@ -1,0 +1,27 @@
+using System.Security.Permissions;
+using TXTextControl;
+using TXTextControl.Drawing;
+namespace ShapePresets
+{
+/// <summary>
+/// Preset with four values; the first three are equal and the fourth differs.
+/// </summary>
+internal class FourAdjustmentShapeA2 : ShapeObject
+{		
+  public FourAdjustmentShapeA2(Shape s) 
+  {
+    this.shape = s;
+    
+    // clear the list
+    this.shape.ᜀ().ᜀ().Clear();
+
+    this.adj1 = Helper.FmlaLiteralValue(18515);
+    this.adj2 = Helper.FmlaLiteralValue(18515);
+    this.adj3 = Helper.FmlaLiteralValue(18515);
+    this.adj4 = Helper.FmlaLiteralValue(48123);
+    
+    // Must follow all four assignments, or unset values would be loaded onto the shape.
+    base.SetLoadedAvLstValues(shape);    
+  }
+	}
+}

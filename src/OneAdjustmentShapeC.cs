@@ -1,0 +1,24 @@
+using System.Security.Permissions;
+using TXTextControl;
+using TXTextControl.Drawing;
+namespace ShapePresets
+{
+/// <summary>
+/// Preset with a single adjustment value, loaded after clearing the list.
+/// </summary>
+internal class OneAdjustmentShapeC : ShapeObject
+{		
+  public OneAdjustmentShapeC(Shape s) 
+  {
+    this.shape = s;
+    
+    // clear the list
+    this.shape.ᜀ().ᜀ().Clear();
+
+    this.adj1 = Helper.FmlaLiteralValue(23520);
+    
+    // Must follow the assignment above so the value reaches the shape.
+    base.SetLoadedAvLstValues(shape);    
+  }
+	}
+}

@@ -1,0 +1,19 @@
+using System.Security.Permissions;
+using TXTextControl;
+using TXTextControl.Drawing;
+namespace ShapePresets
+{
+/// <summary>
+/// Preset without adjustment values; the shape keeps an empty list after construction.
+/// </summary>
+internal class PlainShapeA : ShapeObject
+{		
+  public PlainShapeA(Shape s) 
+  {
+    this.shape = s;
+    
+    // clear the list
+    this.shape.ᜀ().ᜀ().Clear();
+      }
+	}
+}

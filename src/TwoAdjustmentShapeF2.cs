@@ -1,0 +1,25 @@
+using System.Security.Permissions;
+using TXTextControl;
+using TXTextControl.Drawing;
+namespace ShapePresets
+{
+/// <summary>
+/// Preset with two adjustment values, loaded after clearing the list.
+/// </summary>
+internal class TwoAdjustmentShapeF2 : ShapeObject
+{		
+  public TwoAdjustmentShapeF2(Shape s) 
+  {
+    this.shape = s;
+    
+    // clear the list
+    this.shape.ᜀ().ᜀ().Clear();
+
+    this.adj1 = Helper.FmlaLiteralValue(16667);
+    this.adj2 = Helper.FmlaLiteralValue(50000);
+    
+    // Must follow both assignments so neither value is missed.
+    base.SetLoadedAvLstValues(shape);    
+  }
+	}
+}
