@@ -14,7 +14,7 @@ internal class FiveAdjustmentShape : ShapeObject
     this.shape = s;
     
     // clear the list
-    this.shape.ᜀ().ᜀ().Clear();
+    this.shape.GetTextPath().GetPoints().Clear();
 
     this.adj1 = Helper.FmlaLiteralValue(12500);
     this.adj2 = Helper.FmlaLiteralValue(1142319);

@@ -13,7 +13,7 @@ internal class HeaderFooterShape : ShapeObject
     this.shape = s;
     
     // clear the list
-    this.shape.ᜀ().ᜀ().Clear();
+    this.shape.GetTextPath().GetPoints().Clear();
 
     this.hf = Helper.FmlaLiteralValue(105146);
     // Each value is paired with its save flag, which is set right after it.

@@ -13,7 +13,7 @@ internal class NoAdjustmentShapeA : ShapeObject
     this.shape = s;
     
     // clear the list
-    this.shape.ᜀ().ᜀ().Clear();
+    this.shape.GetTextPath().GetPoints().Clear();
       }
 	}
 }

@@ -37,7 +37,7 @@ namespace ShapePresets
 			// Assign the shape before anything else, because the clear and load steps below use
 			// this.shape.
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// Both defaults must be set before SetLoadedAvLstValues runs. Otherwise they would
 			// overwrite values loaded from the document.
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);

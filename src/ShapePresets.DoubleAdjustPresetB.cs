@@ -35,7 +35,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetB(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// Set the defaults first, so that any adjustment values loaded from the document
 			// replace them afterwards.
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);

@@ -61,7 +61,7 @@ namespace ShapePresets
 			base.shape = sourceShape;
 			// Clear the stored guide list before setting defaults, so that the guides reflect this
 			// preset only.
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);
 			// This must stay the final step. If it moved above the default assignments, the
@@ -114,7 +114,7 @@ namespace ShapePresets
 		public SingleAdjustPresetM(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(100000);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -146,7 +146,7 @@ namespace ShapePresets
 		public SingleAdjustPresetN(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -168,7 +168,7 @@ namespace ShapePresets
 		public SingleAdjustPresetO(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -202,7 +202,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetH(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			base.SetLoadedAvLstValues(this.shape);
@@ -255,7 +255,7 @@ namespace ShapePresets
 		public QuadAdjustPresetA(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -296,7 +296,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetI(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(20000);
 			base.SetLoadedAvLstValues(this.shape);

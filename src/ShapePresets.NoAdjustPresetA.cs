@@ -17,7 +17,7 @@ namespace ShapePresets
             // This preset has no adjustment defaults, so SetLoadedAvLstValues is not called. Any
             // adjustment values stored in the document are not applied by this constructor.
             this.shape = sourceShape;
-            this.shape.ᜀ().ᜀ().Clear();
+            this.shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -74,7 +74,7 @@ namespace ShapePresets
 			base.shape = sourceShape;
 			// Clear the stored guide list first, so that guides held from an earlier use of the
 			// shape do not stay in effect under this preset.
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(4653);
 			// This call runs last, so that values loaded from the document win over the default
 			// set just above.
@@ -100,7 +100,7 @@ namespace ShapePresets
 		public SingleAdjustPresetD(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -141,7 +141,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetC(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// Keep adj1 and adj2 in this order. Swapping the literals would change the default
 			// geometry.
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(0);
@@ -184,7 +184,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetD(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(0);
 			base.SetLoadedAvLstValues(this.shape);
@@ -213,7 +213,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetE(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);
 			base.SetLoadedAvLstValues(this.shape);
@@ -237,7 +237,7 @@ namespace ShapePresets
 		public NoAdjustPresetB(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -312,7 +312,7 @@ namespace ShapePresets
 		public SingleAdjustSavedHfPresetA(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// Both the adj and hf defaults must be set before the loading step, so that document
 			// values can override them.
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(42533);
@@ -393,7 +393,7 @@ namespace ShapePresets
 		public SingleAdjustPresetF(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// The default is applied first. A value loaded from the document replaces it in the
 			// next step.
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(37500);
@@ -514,7 +514,7 @@ namespace ShapePresets
 		public SingleAdjustPresetG(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(37500);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -681,7 +681,7 @@ namespace ShapePresets
 		public SingleAdjustPresetH(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(37500);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -896,7 +896,7 @@ namespace ShapePresets
 		public SingleAdjustPresetI(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(37500);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -931,7 +931,7 @@ namespace ShapePresets
 		public SingleAdjustPresetJ(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(12500);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -1002,7 +1002,7 @@ namespace ShapePresets
 		public FlipHfVfAdjustPreset(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(19098);
 			// Each factor is assigned before its Save flag is set. All of this happens before the
 			// loading step, so document values still take priority.
@@ -1058,7 +1058,7 @@ namespace ShapePresets
 		public FlipHfAdjustPreset(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// Set the adj and hf defaults before loading, so that document values replace them.
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(28868);
 			this.hf = TXTextControl.Drawing.Helper.FmlaLiteralValue(115470);
@@ -1152,7 +1152,7 @@ namespace ShapePresets
 		public FlipVfAdjustPreset(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(34601);
 			// hf is assigned and SaveHF is set here as well, so both flip factors are saved for
 			// this preset.
@@ -1216,7 +1216,7 @@ namespace ShapePresets
 		public SingleAdjustPresetK(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(37500);
 			base.SetLoadedAvLstValues(this.shape);
 		}
@@ -1232,7 +1232,7 @@ namespace ShapePresets
 		{
 			base.shape = sourceShape;
 			// Nothing is loaded from the document after this, so no adjustment values are applied.
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1266,7 +1266,7 @@ namespace ShapePresets
 		public DoubleAdjustPresetF(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			base.SetLoadedAvLstValues(this.shape);
@@ -1375,7 +1375,7 @@ namespace ShapePresets
 		public SingleAdjustPresetL(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			base.SetLoadedAvLstValues(this.shape);
 		}

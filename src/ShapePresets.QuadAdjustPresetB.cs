@@ -48,7 +48,7 @@ namespace ShapePresets
 		public QuadAdjustPresetB(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(12500);
@@ -132,7 +132,7 @@ namespace ShapePresets
 		public PentaAdjustPreset(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			this.adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -174,7 +174,7 @@ namespace ShapePresets
 		public SingleAdjustPresetP(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(12500);
 			base.SetLoadedAvLstValues(this.shape);
 		}

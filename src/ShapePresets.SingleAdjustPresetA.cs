@@ -21,7 +21,7 @@ namespace ShapePresets
 			// Later calls in this constructor all read this.shape, so the shape must be assigned
 			// first.
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// This is the default adjustment value. It stays in effect only when the document
 			// supplies no value for it.
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);

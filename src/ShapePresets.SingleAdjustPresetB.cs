@@ -25,7 +25,7 @@ namespace ShapePresets
 		public SingleAdjustPresetB(TXTextControl.Drawing.Shape sourceShape)
 		{
 			base.shape = sourceShape;
-			this.shape.ᜀ().ᜀ().Clear();
+			this.shape.GetTextPath().GetPoints().Clear();
 			// The default must come before the loading step so that a loaded value can replace it.
 			this.adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(16667);
 			base.SetLoadedAvLstValues(this.shape);

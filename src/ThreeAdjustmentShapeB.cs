@@ -13,7 +13,7 @@ internal class ThreeAdjustmentShapeB : ShapeObject
     this.shape = s;
     
     // clear the list
-    this.shape.ᜀ().ᜀ().Clear();
+    this.shape.GetTextPath().GetPoints().Clear();
 
     this.adj1 = Helper.FmlaLiteralValue(25000);
     this.adj2 = Helper.FmlaLiteralValue(25000);

@@ -13,7 +13,7 @@ internal class ThreeAdjustmentShapeE : ShapeObject
     this.shape = s;
     
     // clear the list
-    this.shape.ᜀ().ᜀ().Clear();
+    this.shape.GetTextPath().GetPoints().Clear();
 
     this.adj1 = Helper.FmlaLiteralValue(23520);
     // 6.6e+06 equals 6600000, written as a floating-point literal.

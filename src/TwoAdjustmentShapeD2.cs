@@ -13,7 +13,7 @@ internal class TwoAdjustmentShapeD2 : ShapeObject
     this.shape = s;
     
     // clear the list
-    this.shape.ᜀ().ᜀ().Clear();
+    this.shape.GetTextPath().GetPoints().Clear();
 
     this.adj1 = Helper.FmlaLiteralValue(0);
     this.adj2 = Helper.FmlaLiteralValue(16200000);
