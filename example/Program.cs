@@ -11,11 +11,13 @@ namespace ShapePresets.Example
 	/// </summary>
 	internal static class Program
 	{
+		private const string Usage = "usage: dotnet run --project example -- PRESET [NAME=FORMULA ...]";
+
 		private static int Main(string[] args)
 		{
 			if (args.Length == 0)
 			{
-				Console.Error.WriteLine("usage: dotnet run --project example -- PRESET [NAME=FORMULA ...]");
+				Console.Error.WriteLine(Usage);
 				return 1;
 			}
 			// The presets are internal, so the class is found by its name in the library.
@@ -29,6 +31,11 @@ namespace ShapePresets.Example
 			for (int i = 1; i < args.Length; i++)
 			{
 				int equals = args[i].IndexOf('=');
+				if (equals < 0)
+				{
+					Console.Error.WriteLine(Usage);
+					return 1;
+				}
 				shape.LoadedAvLst[args[i].Substring(0, equals)] = args[i].Substring(equals + 1);
 			}
 			Activator.CreateInstance(presetType, shape);

@@ -708,8 +708,8 @@ namespace ShapePresets
 			this.SaveHF = true;
 			this.vf = Helper.FmlaLiteralValue(105210);
 			this.SaveVF = true;
-			// This runs last, so values loaded with the document take priority over both the flip
-			// literals and the save flags set above.
+			// This runs last, so values loaded with the document take priority over both flip
+			// literals set above; the save flags stay as they are.
 			this.SetLoadedAvLstValues(this.shape);
 		}
 	};
