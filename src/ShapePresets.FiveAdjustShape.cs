@@ -1,5 +1,3 @@
-using System.Collections;
-
 namespace ShapePresets
 {
 	/// <summary>
@@ -208,7 +206,7 @@ namespace ShapePresets
 			// The shape is stored first because the reset and the loaded-value step that follow
 			// both work through it.
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			// These five defaults must be assigned before the loaded values are applied, so that
 			// any handle the document does not supply keeps its literal default.
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(12500);
@@ -245,7 +243,7 @@ namespace ShapePresets
 			// Because this preset sets no defaults, it never calls SetLoadedAvLstValues, and the
 			// shape keeps only what remains after the reset.
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -302,7 +300,7 @@ namespace ShapePresets
 		public TwoAdjustShapeA(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(-20833);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(62500);
 			// Runs after both defaults are set, so a document that supplies only one value leaves
@@ -329,7 +327,7 @@ namespace ShapePresets
 		public TwoAdjustShapeB(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			SetLoadedAvLstValues(shape);
@@ -346,7 +344,7 @@ namespace ShapePresets
 		public PlainShapeTwo(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -364,7 +362,7 @@ namespace ShapePresets
 		public OneAdjustShapeA(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			// This preset assigns adj, not adj1, and the two are different members; presets with
 			// one handle differ in which one they use.
 			adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -380,7 +378,7 @@ namespace ShapePresets
 		public PlainShapeThree(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -394,7 +392,7 @@ namespace ShapePresets
 		public OneAdjustShapeB(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			// The single handle here is set through adj1, unlike the presets that use adj.
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			SetLoadedAvLstValues(shape);
@@ -417,7 +415,7 @@ namespace ShapePresets
 		public TwoAdjustShapeC(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			SetLoadedAvLstValues(shape);
@@ -447,7 +445,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeA(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -506,7 +504,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeB(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -560,7 +558,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeC(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -615,7 +613,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeD(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -671,7 +669,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeE(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -698,7 +696,7 @@ namespace ShapePresets
 		public VerticalFactorShape(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			// This preset sets vf instead of adj values; it must be in place before the loaded
 			// values are applied so a stored value can replace it.
 			vf = TXTextControl.Drawing.Helper.FmlaLiteralValue(105146);
@@ -724,7 +722,7 @@ namespace ShapePresets
 		public OneAdjustShapeC(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			SetLoadedAvLstValues(shape);
 		}
@@ -738,7 +736,7 @@ namespace ShapePresets
 		public PlainShapeFour(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -756,7 +754,7 @@ namespace ShapePresets
 		public PlainShapeFive(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -776,7 +774,7 @@ namespace ShapePresets
 		public OneAdjustShapeD(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			SetLoadedAvLstValues(shape);
 		}
@@ -824,7 +822,7 @@ namespace ShapePresets
 		public TwoAdjustShapeD(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(6250);
 			// A default of zero is an explicit literal, and it is still overridden if the document
 			// supplies a value for this handle.
@@ -849,7 +847,7 @@ namespace ShapePresets
 		public TwoAdjustShapeE(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			SetLoadedAvLstValues(shape);
@@ -881,7 +879,7 @@ namespace ShapePresets
 		public FourAdjustShapeA(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -904,7 +902,7 @@ namespace ShapePresets
 		public PlainShapeSix(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -956,7 +954,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeF(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			// ThreeAdjustShapeF and G share these defaults; the third differs from the B to E
 			// presets.
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -1024,7 +1022,7 @@ namespace ShapePresets
 		public ThreeAdjustShapeG(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj3 = TXTextControl.Drawing.Helper.FmlaLiteralValue(12500);
@@ -1043,7 +1041,7 @@ namespace ShapePresets
 		public PlainShapeSeven(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1055,7 +1053,7 @@ namespace ShapePresets
 		public PlainShapeEight(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1071,7 +1069,7 @@ namespace ShapePresets
 		public PlainShapeNine(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1083,7 +1081,7 @@ namespace ShapePresets
 		public PlainShapeTen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1098,7 +1096,7 @@ namespace ShapePresets
 		public PlainShapeEleven(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1109,7 +1107,7 @@ namespace ShapePresets
 		public PlainShapeTwelve(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1121,7 +1119,7 @@ namespace ShapePresets
 		public PlainShapeThirteen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1132,7 +1130,7 @@ namespace ShapePresets
 		public PlainShapeFourteen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1146,7 +1144,7 @@ namespace ShapePresets
 		public PlainShapeFifteen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1159,7 +1157,7 @@ namespace ShapePresets
 		public PlainShapeSixteen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1170,7 +1168,7 @@ namespace ShapePresets
 		public PlainShapeSeventeen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1181,7 +1179,7 @@ namespace ShapePresets
 		public PlainShapeEighteen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1198,7 +1196,7 @@ namespace ShapePresets
 		public PlainShapeNineteen(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1211,7 +1209,7 @@ namespace ShapePresets
 		public PlainShapeTwenty(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1223,7 +1221,7 @@ namespace ShapePresets
 		public PlainShapeTwentyOne(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1234,7 +1232,7 @@ namespace ShapePresets
 		public PlainShapeTwentyTwo(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1249,7 +1247,7 @@ namespace ShapePresets
 		public PlainShapeTwentyThree(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1260,7 +1258,7 @@ namespace ShapePresets
 		public PlainShapeTwentyFour(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1271,7 +1269,7 @@ namespace ShapePresets
 		public PlainShapeTwentyFive(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 
@@ -1282,7 +1280,7 @@ namespace ShapePresets
 		public PlainShapeTwentySix(TXTextControl.Drawing.Shape e)
 		{
 			shape = e;
-			((CollectionBase)shape.GetTextPath().GetPoints()).Clear();
+			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
 }
