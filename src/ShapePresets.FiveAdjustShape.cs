@@ -201,11 +201,11 @@ namespace ShapePresets
 		/// Attaches this preset to the given shape, resets the shape's existing entries, sets five
 		/// default adjustment values and then applies the values loaded with the document.
 		/// </summary>
-		public FiveAdjustShape(TXTextControl.Drawing.Shape e)
+		public FiveAdjustShape(TXTextControl.Drawing.Shape sourceShape)
 		{
 			// The shape is stored first because the reset and the loaded-value step that follow
 			// both work through it.
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			// These five defaults must be assigned before the loaded values are applied, so that
 			// any handle the document does not supply keeps its literal default.
@@ -238,11 +238,11 @@ namespace ShapePresets
 		double guide7;
 		double guide8;
 
-		public PlainShapeOne(TXTextControl.Drawing.Shape e)
+		public PlainShapeOne(TXTextControl.Drawing.Shape sourceShape)
 		{
 			// Because this preset sets no defaults, it never calls SetLoadedAvLstValues, and the
 			// shape keeps only what remains after the reset.
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -297,9 +297,9 @@ namespace ShapePresets
 		/// Sets two defaults, and the first is negative, so adjustment values here are not limited
 		/// to positive numbers; loaded values then replace them.
 		/// </summary>
-		public TwoAdjustShapeA(TXTextControl.Drawing.Shape e)
+		public TwoAdjustShapeA(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(-20833);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(62500);
@@ -324,9 +324,9 @@ namespace ShapePresets
 		double guide11;
 		double guide12;
 
-		public TwoAdjustShapeB(TXTextControl.Drawing.Shape e)
+		public TwoAdjustShapeB(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -341,9 +341,9 @@ namespace ShapePresets
 		double guide3;
 		double guide4;
 
-		public PlainShapeTwo(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwo(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -359,9 +359,9 @@ namespace ShapePresets
 		double guide7;
 		double guide8;
 
-		public OneAdjustShapeA(TXTextControl.Drawing.Shape e)
+		public OneAdjustShapeA(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			// This preset assigns adj, not adj1, and the two are different members; presets with
 			// one handle differ in which one they use.
@@ -375,9 +375,9 @@ namespace ShapePresets
 		/// <summary>
 		/// Preset with no guide fields and no handles; it only attaches and resets the shape.
 		/// </summary>
-		public PlainShapeThree(TXTextControl.Drawing.Shape e)
+		public PlainShapeThree(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -389,9 +389,9 @@ namespace ShapePresets
 		double guide3;
 		double guide4;
 
-		public OneAdjustShapeB(TXTextControl.Drawing.Shape e)
+		public OneAdjustShapeB(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			// The single handle here is set through adj1, unlike the presets that use adj.
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -412,9 +412,9 @@ namespace ShapePresets
 		double guide9;
 		double guide10;
 
-		public TwoAdjustShapeC(TXTextControl.Drawing.Shape e)
+		public TwoAdjustShapeC(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -442,9 +442,9 @@ namespace ShapePresets
 		/// <summary>
 		/// Three handles share one default; loaded values replace any of them individually.
 		/// </summary>
-		public ThreeAdjustShapeA(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeA(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -501,9 +501,9 @@ namespace ShapePresets
 		/// ThreeAdjustShapeB through E all set the same three defaults, so a change to one of them
 		/// does not carry over to the others.
 		/// </summary>
-		public ThreeAdjustShapeB(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeB(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -555,9 +555,9 @@ namespace ShapePresets
 		double guide39;
 		double guide40;
 
-		public ThreeAdjustShapeC(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeC(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -610,9 +610,9 @@ namespace ShapePresets
 		double guide40;
 		double guide41;
 
-		public ThreeAdjustShapeD(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeD(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -666,9 +666,9 @@ namespace ShapePresets
 		double guide41;
 		double guide42;
 
-		public ThreeAdjustShapeE(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeE(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -693,9 +693,9 @@ namespace ShapePresets
 		double guide12;
 		double guide13;
 
-		public VerticalFactorShape(TXTextControl.Drawing.Shape e)
+		public VerticalFactorShape(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			// This preset sets vf instead of adj values; it must be in place before the loaded
 			// values are applied so a stored value can replace it.
@@ -719,9 +719,9 @@ namespace ShapePresets
 		double guide6;
 		double guide7;
 
-		public OneAdjustShapeC(TXTextControl.Drawing.Shape e)
+		public OneAdjustShapeC(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			SetLoadedAvLstValues(shape);
@@ -733,9 +733,9 @@ namespace ShapePresets
 		double guide1;
 		double guide2;
 
-		public PlainShapeFour(TXTextControl.Drawing.Shape e)
+		public PlainShapeFour(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -751,9 +751,9 @@ namespace ShapePresets
 		double guide7;
 		double guide8;
 
-		public PlainShapeFive(TXTextControl.Drawing.Shape e)
+		public PlainShapeFive(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -771,9 +771,9 @@ namespace ShapePresets
 		double guide9;
 		double guide10;
 			
-		public OneAdjustShapeD(TXTextControl.Drawing.Shape e)
+		public OneAdjustShapeD(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			SetLoadedAvLstValues(shape);
@@ -819,9 +819,9 @@ namespace ShapePresets
 		double guide35;
 		double guide36;
 
-		public TwoAdjustShapeD(TXTextControl.Drawing.Shape e)
+		public TwoAdjustShapeD(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(6250);
 			// A default of zero is an explicit literal, and it is still overridden if the document
@@ -844,9 +844,9 @@ namespace ShapePresets
 		double guide9;
 		double guide10;
 
-		public TwoAdjustShapeE(TXTextControl.Drawing.Shape e)
+		public TwoAdjustShapeE(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -876,9 +876,9 @@ namespace ShapePresets
 		double guide18;
 		double guide19;
 
-		public FourAdjustShapeA(TXTextControl.Drawing.Shape e)
+		public FourAdjustShapeA(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
@@ -899,9 +899,9 @@ namespace ShapePresets
 		double guide5;
 		double guide6;
 
-		public PlainShapeSix(TXTextControl.Drawing.Shape e)
+		public PlainShapeSix(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -951,9 +951,9 @@ namespace ShapePresets
 		double guide41;
 		double guide42;
 
-		public ThreeAdjustShapeF(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeF(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			// ThreeAdjustShapeF and G share these defaults; the third differs from the B to E
 			// presets.
@@ -1019,9 +1019,9 @@ namespace ShapePresets
 		double guide51;
 		double guide52;
 
-		public ThreeAdjustShapeG(TXTextControl.Drawing.Shape e)
+		public ThreeAdjustShapeG(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 			adj1 = TXTextControl.Drawing.Helper.FmlaLiteralValue(25000);
 			adj2 = TXTextControl.Drawing.Helper.FmlaLiteralValue(50000);
@@ -1038,9 +1038,9 @@ namespace ShapePresets
 		double guide4;
 		double guide5;
 
-		public PlainShapeSeven(TXTextControl.Drawing.Shape e)
+		public PlainShapeSeven(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1050,9 +1050,9 @@ namespace ShapePresets
 		double guide1;
 		double guide2;
 
-		public PlainShapeEight(TXTextControl.Drawing.Shape e)
+		public PlainShapeEight(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1066,9 +1066,9 @@ namespace ShapePresets
 		double guide5;
 		double guide6;
 
-		public PlainShapeNine(TXTextControl.Drawing.Shape e)
+		public PlainShapeNine(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1078,9 +1078,9 @@ namespace ShapePresets
 		double guide1;
 		double guide2;
 
-		public PlainShapeTen(TXTextControl.Drawing.Shape e)
+		public PlainShapeTen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1093,9 +1093,9 @@ namespace ShapePresets
 		double guide4;
 		double guide5;
 
-		public PlainShapeEleven(TXTextControl.Drawing.Shape e)
+		public PlainShapeEleven(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1104,9 +1104,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeTwelve(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwelve(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1116,9 +1116,9 @@ namespace ShapePresets
 		double guide1;
 		double guide2;
 
-		public PlainShapeThirteen(TXTextControl.Drawing.Shape e)
+		public PlainShapeThirteen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1127,9 +1127,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeFourteen(TXTextControl.Drawing.Shape e)
+		public PlainShapeFourteen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1141,9 +1141,9 @@ namespace ShapePresets
 		double guide3;
 		double guide4;
 
-		public PlainShapeFifteen(TXTextControl.Drawing.Shape e)
+		public PlainShapeFifteen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1154,9 +1154,9 @@ namespace ShapePresets
 		/// <summary>
 		/// Preset with no guide fields and no handles; it only attaches and resets the shape.
 		/// </summary>
-		public PlainShapeSixteen(TXTextControl.Drawing.Shape e)
+		public PlainShapeSixteen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1165,9 +1165,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeSeventeen(TXTextControl.Drawing.Shape e)
+		public PlainShapeSeventeen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1176,9 +1176,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeEighteen(TXTextControl.Drawing.Shape e)
+		public PlainShapeEighteen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1193,9 +1193,9 @@ namespace ShapePresets
 		double guide6;
 		double guide7;
 
-		public PlainShapeNineteen(TXTextControl.Drawing.Shape e)
+		public PlainShapeNineteen(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1206,9 +1206,9 @@ namespace ShapePresets
 		/// <summary>
 		/// Preset with no guide fields and no handles; it only attaches and resets the shape.
 		/// </summary>
-		public PlainShapeTwenty(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwenty(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1218,9 +1218,9 @@ namespace ShapePresets
 		double guide1;
 		double guide2;
 
-		public PlainShapeTwentyOne(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwentyOne(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1229,9 +1229,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeTwentyTwo(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwentyTwo(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1244,9 +1244,9 @@ namespace ShapePresets
 		double guide4;
 		double guide5;
 
-		public PlainShapeTwentyThree(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwentyThree(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1255,9 +1255,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeTwentyFour(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwentyFour(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1266,9 +1266,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeTwentyFive(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwentyFive(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}
@@ -1277,9 +1277,9 @@ namespace ShapePresets
 	{
 		double guide1;
 
-		public PlainShapeTwentySix(TXTextControl.Drawing.Shape e)
+		public PlainShapeTwentySix(TXTextControl.Drawing.Shape sourceShape)
 		{
-			shape = e;
+			shape = sourceShape;
 			shape.GetTextPath().GetPoints().Clear();
 		}
 	}

@@ -10,11 +10,11 @@ namespace ShapePresets
 		double guide4;
 		double guide5;
 		double guide6;
-		public SixValueShapeA(Shape e)
+		public SixValueShapeA(Shape sourceShape)
 		{
 			// The shape must be stored first because every later step reaches the drawn shape
 			// through this.shape.
-			this.shape = e;
+			this.shape = sourceShape;
 			// Points already on the drawn shape's text path are discarded, so each kind starts
 			// from an empty point list. This runs before any default or loaded value is applied.
 			this.shape
@@ -27,9 +27,9 @@ namespace ShapePresets
 	class OneValueShapeA : ShapeObject
 	{
 		double guide1;
-		public OneValueShapeA(Shape e)
+		public OneValueShapeA(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -40,9 +40,9 @@ namespace ShapePresets
 	class OneValueShapeB : ShapeObject
 	{
 		double guide1;
-		public OneValueShapeB(Shape e)
+		public OneValueShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -56,9 +56,9 @@ namespace ShapePresets
 	/// </summary>
 	class EmptyShapeA : ShapeObject
 	{
-		public EmptyShapeA(Shape e)
+		public EmptyShapeA(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -71,9 +71,9 @@ namespace ShapePresets
 	/// </summary>
 	class EmptyShapeB : ShapeObject
 	{
-		public EmptyShapeB(Shape e)
+		public EmptyShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -85,9 +85,9 @@ namespace ShapePresets
 	{
 		double guide1;
 		double guide2;
-		public TwoValueShapeA(Shape e)
+		public TwoValueShapeA(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -99,9 +99,9 @@ namespace ShapePresets
 	{
 		double guide1;
 		double guide2;
-		public TwoValueShapeB(Shape e)
+		public TwoValueShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -117,9 +117,9 @@ namespace ShapePresets
 		double guide4;
 		double guide5;
 		double guide6;
-		public SixValueShapeB(Shape e)
+		public SixValueShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -133,9 +133,9 @@ namespace ShapePresets
 		double guide2;
 		double guide3;
 		double guide4;
-		public FourValueShapeA(Shape e)
+		public FourValueShapeA(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -152,9 +152,9 @@ namespace ShapePresets
 		double guide5;
 		double guide6;
 		double guide7;
-		public SevenValueShape(Shape e)
+		public SevenValueShape(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -175,9 +175,9 @@ namespace ShapePresets
 		double guide2;
 		double guide3;
 		double guide4;
-		public FourValueShapeB(Shape e)
+		public FourValueShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -225,9 +225,9 @@ namespace ShapePresets
 		double guide29;
 		double guide30;
 		double guide31;
-		public ThirtyValueShape(Shape e)
+		public ThirtyValueShape(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -343,9 +343,9 @@ namespace ShapePresets
 		double guide104;
 		double guide105;
 		double guide106;
-		public TwoAdjustmentShapeA2(Shape e)
+		public TwoAdjustmentShapeA2(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -601,9 +601,9 @@ namespace ShapePresets
 		double guide238;
 		double guide239;
 		double guide240;
-		public TwoAdjustmentShapeB(Shape e)
+		public TwoAdjustmentShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -633,9 +633,9 @@ namespace ShapePresets
 		double guide14;
 		double guide15;
 		double guide16;
-		public TwoAdjustmentShapeC(Shape e)
+		public TwoAdjustmentShapeC(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -664,9 +664,9 @@ namespace ShapePresets
 		double guide8;
 		double guide9;
 		double guide10;
-		public TenValueShape(Shape e)
+		public TenValueShape(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -695,9 +695,9 @@ namespace ShapePresets
 		double guide17;
 		double guide18;
 		double guide19;
-		public FlipShapeA(Shape e)
+		public FlipShapeA(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -736,9 +736,9 @@ namespace ShapePresets
 		double guide18;
 		double guide19;
 		double guide20;
-		public FlipShapeB(Shape e)
+		public FlipShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -762,9 +762,9 @@ namespace ShapePresets
 		double guide4;
 		double guide5;
 		double guide6;
-		public OneAdjustmentShapeA2(Shape e)
+		public OneAdjustmentShapeA2(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -788,9 +788,9 @@ namespace ShapePresets
 		double guide9;
 		double guide10;
 		double guide11;
-		public OneAdjustmentShapeB2(Shape e)
+		public OneAdjustmentShapeB2(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -815,9 +815,9 @@ namespace ShapePresets
 		double guide6;
 		double guide7;
 		double guide8;
-		public EmptyShapeC(Shape e)
+		public EmptyShapeC(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -842,9 +842,9 @@ namespace ShapePresets
 		double guide9;
 		double guide10;
 		double guide11;
-		public EmptyShapeD(Shape e)
+		public EmptyShapeD(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -864,9 +864,9 @@ namespace ShapePresets
 		double guide8;
 		double guide9;
 		double guide10;
-		public TwoAdjustmentShapeD(Shape e)
+		public TwoAdjustmentShapeD(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -900,9 +900,9 @@ namespace ShapePresets
 		double guide17;
 		double guide18;
 		double guide19;
-		public FourAdjustmentShapeA(Shape e)
+		public FourAdjustmentShapeA(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -934,9 +934,9 @@ namespace ShapePresets
 		double guide12;
 		double guide13;
 		double guide14;
-		public TwoAdjustmentShapeE(Shape e)
+		public TwoAdjustmentShapeE(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -959,9 +959,9 @@ namespace ShapePresets
 		double guide7;
 		double guide8;
 		double guide9;
-		public OneAdjustmentShapeC2(Shape e)
+		public OneAdjustmentShapeC2(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -1178,9 +1178,9 @@ namespace ShapePresets
 		double guide201;
 		double guide202;
 		double guide203;
-		public FiveAdjustmentShape2(Shape e)
+		public FiveAdjustmentShape2(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -1212,9 +1212,9 @@ namespace ShapePresets
 		double guide9;
 		double guide10;
 		double guide11;
-		public TwoAdjustmentShapeF(Shape e)
+		public TwoAdjustmentShapeF(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
@@ -1248,9 +1248,9 @@ namespace ShapePresets
 		double guide18;
 		double guide19;
 		double guide20;
-		public FourAdjustmentShapeB(Shape e)
+		public FourAdjustmentShapeB(Shape sourceShape)
 		{
-			this.shape = e;
+			this.shape = sourceShape;
 			this.shape
 				.GetTextPath()
 				.GetPoints()
